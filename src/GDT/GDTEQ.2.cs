@@ -125,6 +125,47 @@ namespace GDT
 			AddEQ();
 		}
 
+		private void imgDelAllEQ_Click()
+		{
+			lvwEQ.Items.Clear();
+		}
+
+		/// <summary>
+		/// Every band back to 0 dB, then the slider path of UpdateEQ so _e, the tooltips and the
+		/// parent follow.
+		/// </summary>
+		private void imgbtnZero_Click()
+		{
+			foreach (Dundas.Gauges.WinControl.LinearGauge gauge in dgEQ.LinearGauges)
+			{
+				gauge.Pointers["Default"].Value = 0;
+			}
+			UpdateEQ(this, null, false, 0);
+		}
+
+		private void dgEQ_PointerPositionChange(object sender, Dundas.Gauges.WinControl.PointerPositionChangeArg e)
+		{
+			UpdateEQ(sender, e, false, 0);
+		}
+
+		private void lvwEQ_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (lvwEQ.SelectedIndices.Count > 0)
+			{
+				UpdateEQ(sender, null, true, lvwEQ.SelectedIndices[0]);
+			}
+		}
+
+		/// <summary>
+		/// Keeps the last two mouse positions (in screen coordinates) over the sliders and the
+		/// preset list for UpdateEQ's guard.
+		/// </summary>
+		private void EQ_MouseMove(object sender, MouseEventArgs e)
+		{
+			eqMousePositionLast = eqMousePosition;
+			eqMousePosition = ((Control)sender).PointToScreen(e.Location);
+		}
+
 	}
 
 }

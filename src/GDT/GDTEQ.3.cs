@@ -1,14 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.Compatibility.VB6;
-using gdtMiscProcedure;
-using gdtEQCALCVBNET;
-using gdtEQEVENTS;
-using gdtDirectoryProcess;
-using gdtFileProcesses;
-using gdtFileConstant;
-using gdtImageEQ;
-using gdtMMControlledProcedure;
 
 namespace GDT
 {

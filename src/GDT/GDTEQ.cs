@@ -5,10 +5,7 @@ namespace GDT {
     using System;
     using System.Runtime.InteropServices;
     using VbPowerPack;
-    using Un4seen.BassAsio;
-    using Un4seen.Bass;
     using System.Xml.XPath;
-    using C1.Win.C1Command;
     using System.Management;
 
     public partial class GDTEQ : Form {
