@@ -6,8 +6,8 @@ using System.Windows.Forms;
 namespace GDT.Tests
 {
     /// <summary>
-    /// Starts GDT the way Main does (without the modal trial window) on a fresh data folder,
-    /// and drives controls the way a user does.
+    /// Starts GDT the way Main does on a fresh data folder, and drives controls the way a user
+    /// does.
     /// </summary>
     internal static class Gui
     {
@@ -29,6 +29,12 @@ namespace GDT.Tests
         {
             // Away from every window, so no window raises itself under the pointer.
             Cursor.Position = new System.Drawing.Point(1590, 1190);
+            // Every start passes through the trial window first, as Main does.
+            GDTMain.monitor = new Infralution.Licensing.EvaluationMonitor("GDT");
+            GDTBuyNow buyNow = GDTMain.BuyNow();
+            buyNow.Show();
+            Application.DoEvents();
+            Invoke(buyNow, "btnNotNow_Click", null, EventArgs.Empty);
             GDTMain main = new GDTMain();
             main.Show();
             Application.DoEvents();

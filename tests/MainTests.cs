@@ -37,6 +37,13 @@ namespace GDT.Tests
                 Assert.False(main.audioInfo.Visible);
                 main.ShowPreferences().Close();
                 Assert.True(File.Exists(Path.Combine(Gui.DataFolder, "GDTTips.xml")));
+
+                // Closing an owned window from its title bar hides it; View shows it again.
+                main.eq.Close();
+                Assert.False(main.eq.IsDisposed);
+                Assert.False(main.eq.Visible);
+                Gui.Invoke(main, "mnuViewWindow_Click", Gui.Field<ToolStripMenuItem>(main, "mnuViewEQ"), EventArgs.Empty);
+                Assert.True(main.eq.Visible);
             }
             finally
             {
