@@ -24,8 +24,8 @@ namespace GDT
         public GDTWaveforms waveforms;
         public GDTEQ eq;
         public BRIDAVANAudioInfo audioInfo;
-        public XmlDocument lastSettings = new XmlDocument();
-        public XmlDocument permanentSettings = new XmlDocument();
+        public XmlDocument lastSettings;
+        public XmlDocument permanentSettings;
         public GDTEQSettings currentEQ = new GDTEQSettings();
         private GDTPermanentXmlFiles defaults = new GDTPermanentXmlFiles();
         public string dataFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\DorviVio\GDT";
