@@ -105,7 +105,7 @@ namespace GDT
         /// </summary>
         public string WaveformFile(string songPath)
         {
-            if (permanentSettings.DocumentElement["GDTUseWaveformsFolder"].InnerText == "True")
+            if (PermanentFlag("GDTUseWaveformsFolder"))
             {
                 string folder = dataFolder + @"\Waveforms";
                 Directory.CreateDirectory(folder);

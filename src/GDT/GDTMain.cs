@@ -164,6 +164,14 @@ namespace GDT
             return element == null ? null : element.InnerText;
         }
 
+        /// <summary>
+        /// Whether a True/False permanent setting is True.
+        /// </summary>
+        private bool PermanentFlag(string name)
+        {
+            return permanentSettings.DocumentElement[name].InnerText == "True";
+        }
+
         public void SetLast(string name, object value)
         {
             Element(lastSettings, name).InnerText = Convert.ToString(value, CultureInfo.InvariantCulture);
@@ -360,7 +368,7 @@ namespace GDT
                 SetPermanent(windowNames[i] + "Left", windows[i].Left);
                 SetLast(showNames[i], windows[i].Visible);
             }
-            if (permanentSettings.DocumentElement["GDTSaveRenderNewWaveOnOpen"].InnerText != "True")
+            if (!PermanentFlag("GDTSaveRenderNewWaveOnOpen"))
             {
                 SetLast("RenderNewWave", false);
             }
@@ -581,10 +589,10 @@ namespace GDT
             preferences.SetUseWaveformsFolder += delegate(bool v) { SetPermanent("GDTUseWaveformsFolder", v); };
             preferences.ResetWindowPositions += delegate { XmlDocument positions = new XmlDocument(); positions.LoadXml(defaults.PermanentSettings); PlaceWindows(positions); };
             preferences.cbxDefaultAudioOpen.SelectedIndex = ReadInt(permanentSettings, "GDTAudioDefaultOpen");
-            preferences.chkBeginnerTips.Checked = permanentSettings.DocumentElement["GDTBeginnerTipsOnWaves"].InnerText == "True";
-            preferences.chkAllowSaveRenderNewWaveOnOpen.Checked = permanentSettings.DocumentElement["GDTSaveRenderNewWaveOnOpen"].InnerText == "True";
-            preferences.chkLeftOnlyMouse.Checked = permanentSettings.DocumentElement["GDTLeftButtonOnlyForLoops"].InnerText == "True";
-            preferences.chkUseWaveformsFolder.Checked = permanentSettings.DocumentElement["GDTUseWaveformsFolder"].InnerText == "True";
+            preferences.chkBeginnerTips.Checked = PermanentFlag("GDTBeginnerTipsOnWaves");
+            preferences.chkAllowSaveRenderNewWaveOnOpen.Checked = PermanentFlag("GDTSaveRenderNewWaveOnOpen");
+            preferences.chkLeftOnlyMouse.Checked = PermanentFlag("GDTLeftButtonOnlyForLoops");
+            preferences.chkUseWaveformsFolder.Checked = PermanentFlag("GDTUseWaveformsFolder");
             XmlDocument tips = new XmlDocument();
             tips.Load(TipsFile());
             preferences._showGDTTips = tips.DocumentElement.GetAttribute("Show") == "true";
