@@ -155,6 +155,42 @@ namespace GDT.Tests
             Assert.Equal("True", Saved("GDTPermanentSettings.xml").DocumentElement["GDTLeftButtonOnlyForLoops"].InnerText);
         }
 
+        [Fact]
+        public void AboutAndBuyNowFromTheHelpMenuLeaveGDTWorking()
+        {
+            GDTMain main = Gui.Start();
+            try
+            {
+                Timer timer = new Timer();
+                timer.Interval = 200;
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms)
+                    {
+                        if (form.Modal)
+                        {
+                            Gui.Invoke(form, form is GDTAbout ? "btnOK_Click" : "btnNotNow_Click", null, EventArgs.Empty);
+                            return;
+                        }
+                    }
+                };
+                timer.Start();
+                foreach (string item in new string[] { "mnuHelpAbout", "mnuHelpBuyNow" })
+                {
+                    Gui.Field<ToolStripMenuItem>(main, item).PerformClick();
+                    Application.DoEvents();
+                    Assert.True(main.Enabled, item);
+                    Assert.True(main.options.Enabled, item);
+                    Assert.True(main.eq.Enabled, item);
+                }
+                timer.Stop();
+            }
+            finally
+            {
+                Gui.Stop(main);
+            }
+        }
+
         private static GDTBuyNow ShowBuyNow()
         {
             GDTMain.monitor = new EvaluationMonitor("GDT");

@@ -57,8 +57,8 @@ namespace GDT
             this.mnuViewEQ.Click += new System.EventHandler(this.mnuViewWindow_Click);
             this.mnuViewAudioInfo.Click += new System.EventHandler(this.mnuViewWindow_Click);
             this.mnuToolsPreferences.Click += delegate { this.ShowPreferences(); };
-            this.mnuHelpAbout.Click += delegate { new GDTAbout().ShowDialog(this); };
-            this.mnuHelpBuyNow.Click += delegate { BuyNow().ShowDialog(this); };
+            this.mnuHelpAbout.Click += delegate { new GDTAbout().ShowDialog(this); this.EnableWindows(); };
+            this.mnuHelpBuyNow.Click += delegate { BuyNow().ShowDialog(this); this.EnableWindows(); };
             // 
             // lblSong
             // 

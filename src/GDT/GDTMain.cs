@@ -86,6 +86,19 @@ namespace GDT
             PlaceWindows(permanentSettings);
         }
 
+        /// <summary>
+        /// About and Buy Now end with Dispose() instead of Close(); under Mono that leaves this
+        /// window and its owned windows disabled after ShowDialog returns.
+        /// </summary>
+        private void EnableWindows()
+        {
+            this.Enabled = true;
+            foreach (Form window in this.OwnedForms)
+            {
+                window.Enabled = true;
+            }
+        }
+
         private Form[] OwnedWindows()
         {
             return new Form[] { options, waveforms, eq, audioInfo };
