@@ -147,6 +147,12 @@ namespace GDT.Tests
                 preferences.Close();
                 Application.DoEvents();
                 Assert.Equal("false", Saved("GDTTips.xml").DocumentElement.GetAttribute("Show"));
+
+                // A tips file that can't be read fails the save, but the window is still released.
+                preferences = main.ShowPreferences();
+                File.WriteAllText(Path.Combine(Gui.DataFolder, "GDTTips.xml"), "<GDTTips Show=");
+                Assert.Throws<XmlException>(() => preferences.Dispose());
+                Assert.True(preferences.IsDisposed);
             }
             finally
             {

@@ -56,12 +56,18 @@ namespace GDT {
 		protected override void Dispose(bool disposing) {
             // The tips choice is saved here, before components are disposed, so chkShowTips can
             // still be read. Close disposes a modeless form, so closing saves the choice. After
-            // ShowDialog it is saved only when the caller disposes the form.
-            GDTSaveStartTips();
-			if (disposing && components != null) {
-				components.Dispose();
-			}	
-			base.Dispose(disposing);
+            // ShowDialog it is saved only when the caller disposes the form, never by the
+            // finalizer. A save that fails still lets the form release its components.
+            try {
+                if (disposing) {
+                    GDTSaveStartTips();
+                }
+            } finally {
+				if (disposing && components != null) {
+					components.Dispose();
+				}
+				base.Dispose(disposing);
+            }
 		}
 		
 		// ************************
