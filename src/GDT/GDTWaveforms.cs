@@ -1942,8 +1942,12 @@ namespace GDT
 				if (index == 0) {
 					return;
 				}
-				// The count comes from the selected row, so the neighbour must have at least as
-				// many subitems or the indexer throws.
+				// An older set can have fewer colour subitems. Both rows are padded to the longer
+				// count for the swap, then each is cut back to the count of the set it now holds.
+				int countAbove = lv.Items[index - 1].SubItems.Count;
+				int countMoving = lv.Items[index].SubItems.Count;
+				while (lv.Items[index - 1].SubItems.Count < countMoving) { lv.Items[index - 1].SubItems.Add(""); }
+				while (lv.Items[index].SubItems.Count < countAbove) { lv.Items[index].SubItems.Add(""); }
 				for (int I = 0; I < lv.Items[index].SubItems.Count; I++) {
 					s = lv.Items[index - 1].SubItems[I].Text;
 					c = lv.Items[index - 1].SubItems[I].BackColor;
@@ -1955,6 +1959,8 @@ namespace GDT
 					lv.Items[index].SubItems[I].BackColor = c;
 					lv.Items[index].SubItems[I].ForeColor = tmpf;
 				}
+				while (lv.Items[index - 1].SubItems.Count > countMoving) { lv.Items[index - 1].SubItems.RemoveAt(countMoving); }
+				while (lv.Items[index].SubItems.Count > countAbove) { lv.Items[index].SubItems.RemoveAt(countAbove); }
 
 				// With MultiSelect false, selecting the neighbour deselects the old row. This
 				// raises SelectedIndexChanged, which blnMovingColorSet suppresses.
@@ -1970,6 +1976,10 @@ namespace GDT
 					return;
 				}
 
+				int countBelow = lv.Items[index + 1].SubItems.Count;
+				int countMoving = lv.Items[index].SubItems.Count;
+				while (lv.Items[index + 1].SubItems.Count < countMoving) { lv.Items[index + 1].SubItems.Add(""); }
+				while (lv.Items[index].SubItems.Count < countBelow) { lv.Items[index].SubItems.Add(""); }
 				for (int I = 0; I < lv.Items[index].SubItems.Count; I++) {
 					s = lv.Items[index + 1].SubItems[I].Text;
 					c = lv.Items[index + 1].SubItems[I].BackColor;
@@ -1982,6 +1992,8 @@ namespace GDT
 					lv.Items[index].SubItems[I].BackColor = c;
 					lv.Items[index].SubItems[I].ForeColor = tmpf;
 				}
+				while (lv.Items[index + 1].SubItems.Count > countMoving) { lv.Items[index + 1].SubItems.RemoveAt(countMoving); }
+				while (lv.Items[index].SubItems.Count > countBelow) { lv.Items[index].SubItems.RemoveAt(countBelow); }
 
 				lv.Items[index + 1].Selected = true;
 				lv.EnsureVisible(index + 1);
