@@ -113,9 +113,9 @@ namespace GDT {
             // Read during construction, so setting this field after the form exists does not move
             // it.
             if (!_usePermanentPosition) {
-                // Puts the form in the lower right of the working area. With a 1920×1040 area and
-                // a 400×300 form, it lands at (1520, 740).
-                SetBounds(Screen.GetWorkingArea(this).Width - Width, Screen.GetWorkingArea(this).Height - Height, Width, Height);
+                // Puts the form in the lower right of the working area. With a 1920×1040 area at
+                // (0, 0) and a 400×300 form, it lands at (1520, 740).
+                SetBounds(Screen.GetWorkingArea(this).Right - Width, Screen.GetWorkingArea(this).Bottom - Height, Width, Height);
             }
 
             // Created after the first placement, so snapping starts from the corner position.
