@@ -39,7 +39,7 @@ namespace GDT.Tests
             {
                 Drag(eq, 5, 6.0);
                 GaugeContainer gauges = Gui.Field<GaugeContainer>(eq, "dgEQ");
-                Assert.Equal(6.0, eq._e[5], 6);
+                Assert.Equal(6.0, eq._gainEQ[5], 6);
                 Assert.Equal(" 6.0 dB  \n A#1/Bb1 \n 58.27 Hz ", gauges.LinearGauges["Gauge5"].Scales["Default5"].ToolTip);
                 Assert.Equal(gauges.LinearGauges["Gauge5"].Scales["Default5"].ToolTip, gauges.LinearGauges["Gauge5"].Pointers["Default"].ToolTip);
                 Assert.Equal(1, updates);
@@ -49,7 +49,7 @@ namespace GDT.Tests
                 Gui.Raise(gauges, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 14, 100, 0));
                 Gui.Invoke(eq, "imgbtnZero_Click");
                 Assert.Equal(1, updates);
-                Assert.Equal(6.0, eq._e[5], 6);
+                Assert.Equal(6.0, eq._gainEQ[5], 6);
                 Assert.Equal(0.0, PointerValue(gauges, 5));
             }
             finally
@@ -76,7 +76,7 @@ namespace GDT.Tests
 
                 Gui.Raise(eq.lvwEQ, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 20, 30, 0));
                 eq.lvwEQ.Items[0].Selected = true;
-                Assert.Equal(6.0, eq._e[5], 6);
+                Assert.Equal(6.0, eq._gainEQ[5], 6);
                 Assert.Equal(6.0, PointerValue(gauges, 5), 6);
 
                 Gui.Invoke(eq, "DelEQ");
@@ -88,7 +88,7 @@ namespace GDT.Tests
                 for (int band = 0; band <= 30; band++)
                 {
                     Assert.Equal(0.0, PointerValue(gauges, band));
-                    Assert.Equal(0.0, eq._e[band]);
+                    Assert.Equal(0.0, eq._gainEQ[band]);
                 }
 
                 Gui.Invoke(eq, "imgDelAllEQ_Click");

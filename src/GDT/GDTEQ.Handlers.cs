@@ -10,10 +10,10 @@ namespace GDT
         private void GDTEQ_Load(System.Object sender, System.EventArgs e)
         {
             // The array holds 31 band gains, all starting at zero before the reset runs.
-            _e = new double[31];
+            _gainEQ = new double[31];
             for (int i = 0; i <= 30; i++)
             {
-                _e[i] = 0;
+                _gainEQ[i] = 0;
             }
 
             imgbtnZero_Click();
@@ -24,10 +24,10 @@ namespace GDT
             if (e.Button == MouseButtons.Left)
             {
                 ReleaseCapture();
-                // Sending WM_NCLBUTTONDOWN with hit-test value 2 makes Windows treat the press as
-                // a title-bar grab, so the borderless form moves with the mouse; ReleaseCapture
-                // must come first or the control keeps the mouse.
-                SendMessage(this.Handle, WM_NCLBUTTONDOWN, 2, 0);
+                // Sending WM_NCLBUTTONDOWN with hit-test value HTCAPTION makes Windows treat the
+                // press as a title-bar grab, so the borderless form moves with the mouse;
+                // ReleaseCapture must come first or the control keeps the mouse.
+                SendMessage(this.Handle, WM_NCLBUTTONDOWN, HTCAPTION, 0);
             }
         }
 
@@ -38,22 +38,22 @@ namespace GDT
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                aj = (EQValueUpdatedEventHandler) System.Delegate.Combine(aj, value);
+                eqUpdated = (EQValueUpdatedEventHandler) System.Delegate.Combine(eqUpdated, value);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                aj = (EQValueUpdatedEventHandler) System.Delegate.Remove(aj, value);
+                eqUpdated = (EQValueUpdatedEventHandler) System.Delegate.Remove(eqUpdated, value);
             }
         }
 
         private void EQEventToInformParent(System.Object sender, System.EventArgs e)
         {
-            GDTeqUpdateEventArgs e1 = new GDTeqUpdateEventArgs("Updated");
+            GDTeqUpdateEventArgs args = new GDTeqUpdateEventArgs("Updated");
             // Handlers are optional; with no subscriber the update is silently dropped.
-            if (aj != null)
+            if (eqUpdated != null)
             {
-                aj(this, e1);
+                eqUpdated(this, args);
             }
         }
 
@@ -64,37 +64,37 @@ namespace GDT
 			item.Text = "New EQ Preset";
 			// One subitem per band in index order 0 to 30, so the list view needs 32 columns, the
 			// name then 31 gains; "#0.0" shows one decimal, e.g. 0 as "0.0" and -3.25 as "-3.3".
-			item.SubItems.Add(_e[0].ToString("#0.0"));
-			item.SubItems.Add(_e[1].ToString("#0.0"));
-			item.SubItems.Add(_e[2].ToString("#0.0"));
-			item.SubItems.Add(_e[3].ToString("#0.0"));
-			item.SubItems.Add(_e[4].ToString("#0.0"));
-			item.SubItems.Add(_e[5].ToString("#0.0"));
-			item.SubItems.Add(_e[6].ToString("#0.0"));
-			item.SubItems.Add(_e[7].ToString("#0.0"));
-			item.SubItems.Add(_e[8].ToString("#0.0"));
-			item.SubItems.Add(_e[9].ToString("#0.0"));
-			item.SubItems.Add(_e[10].ToString("#0.0"));
-			item.SubItems.Add(_e[11].ToString("#0.0"));
-			item.SubItems.Add(_e[12].ToString("#0.0"));
-			item.SubItems.Add(_e[13].ToString("#0.0"));
-			item.SubItems.Add(_e[14].ToString("#0.0"));
-			item.SubItems.Add(_e[15].ToString("#0.0"));
-			item.SubItems.Add(_e[16].ToString("#0.0"));
-			item.SubItems.Add(_e[17].ToString("#0.0"));
-			item.SubItems.Add(_e[18].ToString("#0.0"));
-			item.SubItems.Add(_e[19].ToString("#0.0"));
-			item.SubItems.Add(_e[20].ToString("#0.0"));
-			item.SubItems.Add(_e[21].ToString("#0.0"));
-			item.SubItems.Add(_e[22].ToString("#0.0"));
-			item.SubItems.Add(_e[23].ToString("#0.0"));
-			item.SubItems.Add(_e[24].ToString("#0.0"));
-			item.SubItems.Add(_e[25].ToString("#0.0"));
-			item.SubItems.Add(_e[26].ToString("#0.0"));
-			item.SubItems.Add(_e[27].ToString("#0.0"));
-			item.SubItems.Add(_e[28].ToString("#0.0"));
-			item.SubItems.Add(_e[29].ToString("#0.0"));
-			item.SubItems.Add(_e[30].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[0].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[1].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[2].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[3].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[4].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[5].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[6].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[7].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[8].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[9].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[10].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[11].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[12].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[13].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[14].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[15].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[16].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[17].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[18].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[19].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[20].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[21].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[22].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[23].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[24].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[25].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[26].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[27].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[28].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[29].ToString("#0.0"));
+			item.SubItems.Add(_gainEQ[30].ToString("#0.0"));
 
 			lvwEQ.Items.Add(item);
 		}
@@ -131,7 +131,7 @@ namespace GDT
 		}
 
 		/// <summary>
-		/// Every band back to 0 dB, then the slider path of UpdateEQ so _e, the tooltips and the
+		/// Every band back to 0 dB, then the slider path of UpdateEQ so _gainEQ, the tooltips and the
 		/// parent follow.
 		/// </summary>
 		private void imgbtnZero_Click()

@@ -103,9 +103,9 @@ namespace GDT {
 
         public bool _usePermanentPosition;
 
-        public double[] _e;
+        public double[] _gainEQ;
 
-        private EQValueUpdatedEventHandler aj;
+        private EQValueUpdatedEventHandler eqUpdated;
 
         public GDTEQ() {
             InitializeComponent();

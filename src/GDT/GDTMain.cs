@@ -547,7 +547,7 @@ namespace GDT
         {
             for (int band = 0; band <= 30; band++)
             {
-                typeof(GDTEQSettings).GetProperty("lBand_" + band).SetValue(currentEQ, (int)Math.Round(eq._e[band] * 10), null);
+                typeof(GDTEQSettings).GetProperty("lBand_" + band).SetValue(currentEQ, (int)Math.Round(eq._gainEQ[band] * 10), null);
             }
         }
 
