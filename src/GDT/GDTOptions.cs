@@ -1446,19 +1446,17 @@ namespace GDT
 		/// </summary>
 		public void GDTOptions_Init()
 		{
-			object sender = null;
-			EventArgs eventArgs = null;
 			// This event carries no value, so a receiver must read nudZoomDistance itself.
-			this.zoomDistanceUpdated(sender, eventArgs);
-			this.loopPadDistanceUpdated(sender, eventArgs, this.nudLoopPadDistance.Value);
-			this.gainUpdated(sender, eventArgs, this.nudGain.Value);
-			this.skip4Marker(sender, eventArgs, this.chkSkip4Marker.Checked);
-			this.skipBackBy(sender, eventArgs, this.nudSkipBack.Value);
-			this.skipForwardBy(sender, eventArgs, this.nudSkipForward.Value);
-			this.loopItBaby(sender, eventArgs, this.chkLoop.Checked);
-			this.shiftPitch(sender, eventArgs, this.nudShiftPitch.Value);
-			this.adjustSpeed(sender, eventArgs, this.nudAdjustSpeed.Value);
-			this.adjustPerformance(sender, eventArgs, this.nudPerformance.Value);
+			this.zoomDistanceUpdated(null, null);
+			this.loopPadDistanceUpdated(null, null, this.nudLoopPadDistance.Value);
+			this.gainUpdated(null, null, this.nudGain.Value);
+			this.skip4Marker(null, null, this.chkSkip4Marker.Checked);
+			this.skipBackBy(null, null, this.nudSkipBack.Value);
+			this.skipForwardBy(null, null, this.nudSkipForward.Value);
+			this.loopItBaby(null, null, this.chkLoop.Checked);
+			this.shiftPitch(null, null, this.nudShiftPitch.Value);
+			this.adjustSpeed(null, null, this.nudAdjustSpeed.Value);
+			this.adjustPerformance(null, null, this.nudPerformance.Value);
 		}
 		private void nudZoomDistance_ValueChanged(object sender, EventArgs e)
 		{
@@ -2289,13 +2287,11 @@ namespace GDT
 			HitTestResult hitTestResult = this.dgSpeed.HitTest(e.X, e.Y);
 			try
 			{
-				if ((object)hitTestResult.Object == (object)this.dgSpeed.LinearGauges["Default"].Pointers["Default"])
+				if (hitTestResult.Object == this.dgSpeed.LinearGauges["Default"].Pointers["Default"])
 				{
 					return;
 				}
-				string name = hitTestResult.Name;
-				string text = name;
-				if (text != null && text == "Default")
+				if (hitTestResult.Name == "Default")
 				{
 					this.dgSpeed.LinearGauges["Default"].Pointers["Default"].Value = Math.Round(hitTestResult.ScaleValue, 1);
 					this.dgSpeed.Refresh();
@@ -2323,13 +2319,11 @@ namespace GDT
 			HitTestResult hitTestResult = this.dgPitch.HitTest(e.X, e.Y);
 			try
 			{
-				if ((object)hitTestResult.Object == (object)this.dgPitch.LinearGauges["Default"].Pointers["Default"])
+				if (hitTestResult.Object == this.dgPitch.LinearGauges["Default"].Pointers["Default"])
 				{
 					return;
 				}
-				string name = hitTestResult.Name;
-				string text = name;
-				if (text != null && text == "Default")
+				if (hitTestResult.Name == "Default")
 				{
 					this.dgPitch.LinearGauges["Default"].Pointers["Default"].Value = Math.Round(hitTestResult.ScaleValue, 0);
 					this.dgPitch.Refresh();
@@ -2357,13 +2351,11 @@ namespace GDT
 			HitTestResult hitTestResult = this.dgCountIn.HitTest(e.X, e.Y);
 			try
 			{
-				if ((object)hitTestResult.Object == (object)this.dgCountIn.LinearGauges["Default"].Pointers["Default"])
+				if (hitTestResult.Object == this.dgCountIn.LinearGauges["Default"].Pointers["Default"])
 				{
 					return;
 				}
-				string name = hitTestResult.Name;
-				string text = name;
-				if (text != null && text == "Default")
+				if (hitTestResult.Name == "Default")
 				{
 					this.dgCountIn.LinearGauges["Default"].Pointers["Default"].Value = hitTestResult.ScaleValue;
 					this.dgCountIn.Refresh();
@@ -2390,13 +2382,11 @@ namespace GDT
 			HitTestResult hitTestResult = this.dgGain.HitTest(e.X, e.Y);
 			try
 			{
-				if ((object)hitTestResult.Object == (object)this.dgGain.LinearGauges["Default"].Pointers["Default"])
+				if (hitTestResult.Object == this.dgGain.LinearGauges["Default"].Pointers["Default"])
 				{
 					return;
 				}
-				string name = hitTestResult.Name;
-				string text = name;
-				if (text != null && text == "Default")
+				if (hitTestResult.Name == "Default")
 				{
 					this.dgGain.LinearGauges["Default"].Pointers["Default"].Value = hitTestResult.ScaleValue;
 					this.dgGain.Refresh();
@@ -2517,12 +2507,12 @@ namespace GDT
 		/// Moves the selected row by swapping the text of each subitem with its neighbour's. The
 		/// ListViewItem objects stay in place and only their text moves, so anything else stored on
 		/// an item, such as subitem colours or Tag, does not move with it. With nothing selected,
-		/// the index falls back to 0 and the flag is set, so both directions return without
+		/// the index falls back to 0 and nothingSelected is set, so both directions return without
 		/// changing anything. This also covers an empty list.
 		/// </summary>
 		private void MoveListViewItem(ref ListView lv, bool moveUp)
 		{
-			bool flag = false;
+			bool nothingSelected = false;
 			int index;
 			try
 			{
@@ -2531,7 +2521,7 @@ namespace GDT
 			catch
 			{
 				index = 0;
-				flag = true;
+				nothingSelected = true;
 			}
 			if (moveUp)
 			{
@@ -2562,15 +2552,15 @@ namespace GDT
 				{
 					return;
 				}
-				if (flag)
+				if (nothingSelected)
 				{
 					return;
 				}
 				for (int j = 0; j < lv.Items[index].SubItems.Count; j++)
 				{
-					string text2 = lv.Items[index + 1].SubItems[j].Text;
+					string text = lv.Items[index + 1].SubItems[j].Text;
 					lv.Items[index + 1].SubItems[j].Text = lv.Items[index].SubItems[j].Text;
-					lv.Items[index].SubItems[j].Text = text2;
+					lv.Items[index].SubItems[j].Text = text;
 				}
 				lv.Items[index + 1].Selected = true;
 				lv.EnsureVisible(index + 1);
