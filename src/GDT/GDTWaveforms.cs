@@ -1928,14 +1928,14 @@ namespace GDT
 			System.Drawing.Color c = Color.White;
 			System.Drawing.Color tmpf = Color.White;
 			int index;
-			bool za = false;
+			bool nothingSelected = false;
 			// With no selection, index becomes 0. Moving up then stops at the index check, and
-			// moving down stops at the za check.
+			// moving down stops at the nothingSelected check.
 			try {
 				index = lv.SelectedItems[0].Index;
 			} catch {
 				index = 0;
-				za = true;
+				nothingSelected = true;
 			}
 
 			if (moveUp) {
@@ -1972,7 +1972,7 @@ namespace GDT
 				if (index == lv.Items.Count - 1) {
 					return;
 				}
-				if (za) {
+				if (nothingSelected) {
 					return;
 				}
 
