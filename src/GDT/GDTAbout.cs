@@ -18,7 +18,7 @@ namespace GDT
 		public GDTAbout()
 		{
 			InitializeComponent();
-			lblExactVersion.Text = string.Format("Version: {0}", Application.ProductVersion.ToString());
+			lblExactVersion.Text = string.Format("Version: {0}", Application.ProductVersion);
 		}
 		protected override void Dispose(bool disposing)
 		{
