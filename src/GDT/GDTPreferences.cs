@@ -383,7 +383,7 @@ namespace GDT {
 				// Only the root element's Show attribute is rewritten, and that attribute must
 				// already exist. bool.ToString gives "True" or "False", so ToLower stores "true"
 				// or "false".
-				doc.DocumentElement.Attributes["Show"].InnerText = Convert.ToString(chkShowTips.Checked.ToString()).ToLower();
+				doc.DocumentElement.Attributes["Show"].InnerText = chkShowTips.Checked.ToString().ToLower();
 				doc.Save(this._pathToTipsFile);
 			} 
 		}
@@ -460,14 +460,14 @@ namespace GDT {
 		}
 		
 		private void VerifyGdtFolder() {
-			if (!Directory.Exists("" + Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\DorviVio\\GDT")) {
-				Directory.CreateDirectory("" + Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\DorviVio\\GDT");
+			if (!Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\DorviVio\\GDT")) {
+				Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\DorviVio\\GDT");
 			}
 		}
 		
 		private void VerifyWaveformsFolder() {
-			if (!Directory.Exists("" + Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\DorviVio\\GDT\\Waveforms")) {
-				Directory.CreateDirectory("" + Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\DorviVio\\GDT\\Waveforms");
+			if (!Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\DorviVio\\GDT\\Waveforms")) {
+				Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\DorviVio\\GDT\\Waveforms");
 			}
 		}
 		

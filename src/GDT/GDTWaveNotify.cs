@@ -20,7 +20,7 @@ namespace GDT
         public GDTWaveNotify()
         {
             InitializeComponent();
-            rtxWaveNotify.Text = String.Format(
+            rtxWaveNotify.Text =
                 "Creating new waveform.... Please wait..." +
                 "\n\n" +
                 "GDT is creating a new waveform for the audio file that you are opening. This can take some time depending upon:" +
@@ -31,7 +31,7 @@ namespace GDT
                 "Your computer may appear to be unresponsive in the meantime. Please be patient and everything will be just fine :)" +
                 "\n" +
                 "\n" +
-                "For faster loading, change the Wave Resolution to a higher number. Lower numbers mean better quality, but longer waits. Remember to uncheck the option to create a new wave form when opeing unless you want to change the resolution for better quality.");
+                "For faster loading, change the Wave Resolution to a higher number. Lower numbers mean better quality, but longer waits. Remember to uncheck the option to create a new wave form when opeing unless you want to change the resolution for better quality.";
 
             // Caret goes to the end with no selection, so the message doesn't appear highlighted.
             rtxWaveNotify.SelectionStart = rtxWaveNotify.Text.Length;
